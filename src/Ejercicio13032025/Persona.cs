@@ -41,7 +41,11 @@ public class Persona
     public int Edad
     {
         get => _edad;
-        set => _edad = value;
+        set
+        {
+            ValidarEdad(value);
+            _edad = value;
+        }
     }
 
     public float Altura

@@ -22,4 +22,13 @@ public class PersonaPruebas
         Assert.Throws<CadenaInvalidaExcepcion>(() => persona.Apellido2 = null);
         Assert.Equal("Sanz", persona.Apellido2);
     }
+
+    [Fact]
+    public void EdadNegativaLanzaEdadInvalidaException()
+    {
+        Assert.Throws<EdadInvalidaException>(() => new Persona("Ana", "Gil", "Sanz", -1, 160f));
+        var persona = new Persona("Ana", "Gil", "Sanz", 30, 160f);
+        Assert.Throws<EdadInvalidaException>(() => persona.Edad = -5);
+        Assert.Equal(30, persona.Edad);
+    }
 }
