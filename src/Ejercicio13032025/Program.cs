@@ -79,7 +79,7 @@ class Program
         Trabajo t2 = new Trabajo(empresa2, 3600f, PuestoTrabajo.Operario, 2);
         Trabajo t3 = new Trabajo(empresa1, 1500f, PuestoTrabajo.Operario, 4);
 
-        Trabajo[] experienciaLaboral = new Trabajo[2]
+        Trabajo[] experienciaLaboral = new Trabajo[]
         {
             t2,
             t3
